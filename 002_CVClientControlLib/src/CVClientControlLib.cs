@@ -235,6 +235,34 @@ namespace CVClientControlLib {
         public virtual extern bool SearchVideo([System.Runtime.InteropServices.In()] System.DateTime Start, [System.Runtime.InteropServices.In()] System.DateTime End, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object ClipStart, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] out object ClipEnd);
 
         /// <summary>
+        /// The control's events. Like the methods they have no managed body: the runtime hands
+        /// each subscription to _ICVVideoEvents_EventProvider, named by _ICVVideoEvents_Event.
+        /// </summary>
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event CVClientControlLib._ICVVideoEvents_OnLostConnectionEventHandler OnLostConnection;
+
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event CVClientControlLib._ICVVideoEvents_OnFailedConnectionEventHandler OnFailedConnection;
+
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event CVClientControlLib._ICVVideoEvents_OnConnectedEventHandler OnConnected;
+
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event CVClientControlLib._ICVVideoEvents_OnMouseDownEventHandler OnMouseDown;
+
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event CVClientControlLib._ICVVideoEvents_OnMouseUpEventHandler OnMouseUp;
+
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event CVClientControlLib._ICVVideoEvents_OnMouseMoveEventHandler OnMouseMove;
+
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event CVClientControlLib._ICVVideoEvents_OnMouseDblClkEventHandler OnMouseDblClk;
+
+        [method: System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event CVClientControlLib._ICVVideoEvents_OnExportProgressEventHandler OnExportProgress;
+
+        /// <summary>
         /// Server, Username, Password, Camera and the other properties below are implemented only
         /// explicitly, so they are reachable only after casting to ICVVideo.
         /// </summary>
