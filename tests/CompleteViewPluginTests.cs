@@ -8,15 +8,16 @@ public class CompleteViewPluginTests
     [Fact]
     public void PluginIsFoundThroughMefAsAVideoPlayerPlugin()
     {
-        // A catalog of the whole assembly can't load Login's WPF base type under Mono. The
-        // container is not disposed: that disposes the plug-in, whose Dispose needs the video
-        // player that ShowVideoPlayer (WPF) creates.
-        var container = new CompositionContainer(new TypeCatalog(typeof(CompleteViewPlugin)));
+        // A catalog of the whole assembly can't load Login's WPF base type under Mono. Disposing
+        // the container disposes the plug-in, which must not need a video player that was never
+        // shown.
+        using (var container = new CompositionContainer(new TypeCatalog(typeof(CompleteViewPlugin))))
+        {
+            var plugin = container.GetExportedValue<IVideoPlayerPlugin>();
 
-        var plugin = container.GetExportedValue<IVideoPlayerPlugin>();
-
-        Assert.IsType<CompleteViewPlugin>(plugin);
-        Assert.Equal("CompleteView (Salient)", plugin.PluginName);
-        Assert.Equal(PluginType.Video, plugin.PluginType);
+            Assert.IsType<CompleteViewPlugin>(plugin);
+            Assert.Equal("CompleteView (Salient)", plugin.PluginName);
+            Assert.Equal(PluginType.Video, plugin.PluginType);
+        }
     }
 }

@@ -60,12 +60,12 @@ namespace Lanmerel.Keep.Windows.Plugins.CompleteView
                     {
                         Credentials = new NetworkCredential(userCredentials.Username, userCredentials.Password)
                     };
-                    var httpClient = new HttpClient(credentials);
+                    using var httpClient = new HttpClient(credentials);
                     httpClient.BaseAddress = new Uri(userCredentials.Server);
                     httpClient.Timeout = TimeSpan.FromSeconds(5);
                     // The five-second timeout surfaces as TaskCanceledException, which the catch
                     // reports as a connection failure.
-                    var result = await httpClient.GetAsync("cameras?accept=application/json");
+                    using var result = await httpClient.GetAsync("cameras?accept=application/json");
                     result.EnsureSuccessStatusCode();
                     // Every camera of every server in the response is flattened into one array; a
                     // missing servers or cameras list throws and lands in the catch.
@@ -182,12 +182,12 @@ namespace Lanmerel.Keep.Windows.Plugins.CompleteView
                     {
                         Credentials = new NetworkCredential(userCredentials.Username, userCredentials.Password)
                     };
-                    var httpClient = new HttpClient(credentials);
+                    using var httpClient = new HttpClient(credentials);
                     httpClient.BaseAddress = new Uri(userCredentials.Server);
                     httpClient.Timeout = TimeSpan.FromSeconds(5);
                     // Test request only: its result is discarded, success just proves the saved
                     // login still works.
-                    var result = await httpClient.GetAsync("cameras?accept=application/json");
+                    using var result = await httpClient.GetAsync("cameras?accept=application/json");
                     result.EnsureSuccessStatusCode();
                 }
                 catch (Exception)
@@ -233,15 +233,18 @@ namespace Lanmerel.Keep.Windows.Plugins.CompleteView
                 // Local times go to UTC and then add the server offset, so a 10:00 UTC time with
                 // an offset of 3600 becomes 11:00 server time.
                 VideoPlayer.Playback(startDate.ToUniversalTime().AddSeconds(offsetSeconds), endDate.ToUniversalTime().AddSeconds(offsetSeconds));
-                // Adds another handler on every call, so repeated playback starts the control once
-                // per subscription.
-                VideoPlayer.OnConnected += (s, e) =>
-                {
-                    VideoPlayer.Start();
-                };
+                // Removed before it is added, so repeated playback keeps one handler and starts the
+                // control once.
+                VideoPlayer.OnConnected -= VideoPlayerOnConnected;
+                VideoPlayer.OnConnected += VideoPlayerOnConnected;
                 // Rate resets to 1 so Rewind and Forward step from normal speed.
                 PlaybackRate = 1;
             }
+        }
+
+        private void VideoPlayerOnConnected(object sender, EventArgs e)
+        {
+            VideoPlayer.Start();
         }
 
         public DateTime PlaybackPosition()
@@ -395,7 +398,7 @@ namespace Lanmerel.Keep.Windows.Plugins.CompleteView
         }
         public void Dispose()
         {
-            VideoPlayer.Disconnect();
+            VideoPlayer?.Disconnect();
         }
     }
 }
