@@ -56,11 +56,11 @@ namespace Lanmerel.Keep.Windows.Plugins.CompleteView
                         Username = login.Username,
                         Password = login.Password
                     };
-                    var credentials = new HttpClientHandler
+                    var handler = new HttpClientHandler
                     {
                         Credentials = new NetworkCredential(userCredentials.Username, userCredentials.Password)
                     };
-                    using var httpClient = new HttpClient(credentials);
+                    using var httpClient = new HttpClient(handler);
                     httpClient.BaseAddress = new Uri(userCredentials.Server);
                     httpClient.Timeout = TimeSpan.FromSeconds(5);
                     // The five-second timeout surfaces as TaskCanceledException, which the catch
@@ -70,7 +70,7 @@ namespace Lanmerel.Keep.Windows.Plugins.CompleteView
                     // Every camera of every server in the response is flattened into one array; a
                     // missing servers or cameras list throws and lands in the catch.
                     var cameraList = JsonConvert.DeserializeObject<Servers.RootObject>(result.Content.ReadAsStringAsync().Result);
-                    var camera = cameraList.servers.SelectMany(x => x.cameras).Select(x => new Camera
+                    var cameras = cameraList.servers.SelectMany(x => x.cameras).Select(x => new Camera
                     {
                         Id = x.id.ToString(),
                         CommonName = x.name,
@@ -90,13 +90,13 @@ namespace Lanmerel.Keep.Windows.Plugins.CompleteView
                             UserCredentials = UserCredentialsList
                         });
                     }
-                    else if (UserCredentialsList.UserCredentials.Any(x => x.Server == userCredentials.Server))
+                    else
                     {
                         if (UserCredentialsList.UserCredentials.Any(x => x.Server == userCredentials.Server && x.Username == userCredentials.Username && x.Password == userCredentials.Password))
                         {
                             // Identical login already saved, so nothing is raised and the host is
                             // not asked to save.
-                            return camera;
+                            return cameras;
                         }
 
                         if (UserCredentialsList.UserCredentials.Any(x => x.Server == userCredentials.Server && (x.Username != userCredentials.Username || x.Password != userCredentials.Password)))
@@ -113,7 +113,7 @@ namespace Lanmerel.Keep.Windows.Plugins.CompleteView
                             UserCredentials = UserCredentialsList
                         });
                     }
-                    return camera;
+                    return cameras;
                 }
                 catch (Exception ex)
                 {
@@ -178,11 +178,11 @@ namespace Lanmerel.Keep.Windows.Plugins.CompleteView
             {
                 try
                 {
-                    var credentials = new HttpClientHandler
+                    var handler = new HttpClientHandler
                     {
                         Credentials = new NetworkCredential(userCredentials.Username, userCredentials.Password)
                     };
-                    using var httpClient = new HttpClient(credentials);
+                    using var httpClient = new HttpClient(handler);
                     httpClient.BaseAddress = new Uri(userCredentials.Server);
                     httpClient.Timeout = TimeSpan.FromSeconds(5);
                     // Test request only: its result is discarded, success just proves the saved
@@ -214,7 +214,7 @@ namespace Lanmerel.Keep.Windows.Plugins.CompleteView
                 {
                     // Asked once per host; later cameras on the same host reuse the cached offset.
                     VideoPlayer.GetServerTimeZone(out offsetSeconds, out ServerTimeZoneName);
-                    ServerTimeZoneOffsetSeconds.AddOrUpdate(VideoPlayer.Server, offsetSeconds, (key, oldValue) => oldValue = offsetSeconds);
+                    ServerTimeZoneOffsetSeconds.AddOrUpdate(VideoPlayer.Server, offsetSeconds, (key, oldValue) => offsetSeconds);
                 }
                 Camera = camera;
             }
@@ -328,9 +328,9 @@ namespace Lanmerel.Keep.Windows.Plugins.CompleteView
 
         public byte[] TakeSnapshot()
         {
-            VideoPlayer.GetSnapshot(string.Empty, out Object pSnapshot);
+            VideoPlayer.GetSnapshot(string.Empty, out object snapshot);
             // Null if the control returns anything other than a byte array.
-            return pSnapshot as byte[];
+            return snapshot as byte[];
         }
 
         public void ExportClip(string fileName)
