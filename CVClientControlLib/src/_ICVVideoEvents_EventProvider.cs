@@ -133,11 +133,11 @@ namespace CVClientControlLib
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
-            // Interface ID of the event interface whose connection point is requested. It must
-            // match the interface the sink helper implements.
-            Guid tmpGuid = new Guid(new byte[] { 0x55, 0x5, 0xC1, 0x76, 0xD, 0x5, 0x7C, 0x4B, 0x98, 0xFB, 0xCA, 0xD0, 0x4F, 0x17, 0x5B, 0x87 });
+            // The connection point is requested by the interface ID of _ICVVideoEvents, the
+            // interface the sink helper implements.
+            Guid tmpGuid = typeof(_ICVVideoEvents).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             // Created here so the list exists exactly when a connection point does.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
