@@ -100,57 +100,49 @@ namespace AxCVClientControlLib
         public virtual void OnLostConnection()
         {
             // Connection state changes carry no data, so a plain EventArgs is sent.
-            System.EventArgs e = new System.EventArgs();
             // The parent is passed both as the target and as the sender, so handlers on the
             // hosting form see the AxCVVideo wrapper as sender rather than this multicaster.
-            this.parent.RaiseOnOnLostConnection(parent, e);
+            this.parent.RaiseOnOnLostConnection(parent, new System.EventArgs());
         }
 
         public virtual void OnFailedConnection(int reason)
         {
             // The reason code is passed through unchanged; this class gives it no meaning.
-            _ICVVideoEvents_OnFailedConnectionEvent e = new _ICVVideoEvents_OnFailedConnectionEvent(reason);
-            this.parent.RaiseOnOnFailedConnection(parent, e);
+            this.parent.RaiseOnOnFailedConnection(parent, new _ICVVideoEvents_OnFailedConnectionEvent(reason));
         }
 
         public virtual void OnConnected()
         {
-            System.EventArgs e = new System.EventArgs();
-            this.parent.RaiseOnOnConnected(parent, e);
+            this.parent.RaiseOnOnConnected(parent, new System.EventArgs());
         }
 
         public virtual void OnMouseDown(CVClientControlLib.MouseButtons button)
         {
-            _ICVVideoEvents_OnMouseDownEvent e = new _ICVVideoEvents_OnMouseDownEvent(button);
-            this.parent.RaiseOnOnMouseDown(parent, e);
+            this.parent.RaiseOnOnMouseDown(parent, new _ICVVideoEvents_OnMouseDownEvent(button));
         }
 
         public virtual void OnMouseUp(CVClientControlLib.MouseButtons button)
         {
-            _ICVVideoEvents_OnMouseUpEvent e = new _ICVVideoEvents_OnMouseUpEvent(button);
-            this.parent.RaiseOnOnMouseUp(parent, e);
+            this.parent.RaiseOnOnMouseUp(parent, new _ICVVideoEvents_OnMouseUpEvent(button));
         }
 
         public virtual void OnMouseMove(short x, short y)
         {
             // Coordinates stay as short, as the control reports them, and are not converted to
             // form coordinates here.
-            _ICVVideoEvents_OnMouseMoveEvent e = new _ICVVideoEvents_OnMouseMoveEvent(x, y);
-            this.parent.RaiseOnOnMouseMove(parent, e);
+            this.parent.RaiseOnOnMouseMove(parent, new _ICVVideoEvents_OnMouseMoveEvent(x, y));
         }
 
         public virtual void OnMouseDblClk(CVClientControlLib.MouseButtons button)
         {
-            _ICVVideoEvents_OnMouseDblClkEvent e = new _ICVVideoEvents_OnMouseDblClkEvent(button);
-            this.parent.RaiseOnOnMouseDblClk(parent, e);
+            this.parent.RaiseOnOnMouseDblClk(parent, new _ICVVideoEvents_OnMouseDblClkEvent(button));
         }
 
         public virtual void OnExportProgress(uint exportId, System.DateTime pos)
         {
             // exportId lets a handler tell apart several exports running at once; pos is the
             // position reached in that export.
-            _ICVVideoEvents_OnExportProgressEvent e = new _ICVVideoEvents_OnExportProgressEvent(exportId, pos);
-            this.parent.RaiseOnOnExportProgress(parent, e);
+            this.parent.RaiseOnOnExportProgress(parent, new _ICVVideoEvents_OnExportProgressEvent(exportId, pos));
         }
     }
 
