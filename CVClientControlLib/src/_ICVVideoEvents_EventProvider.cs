@@ -153,12 +153,10 @@ namespace CVClientControlLib
                 // Each handler gets its own helper and its own COM connection. Adding three
                 // handlers makes three Advise calls, and every event reaches all three helpers.
                 _ICVVideoEvents_SinkHelper sinkHelper = new _ICVVideoEvents_SinkHelper();
-                Int32 dwCookieTmp = 0;
                 // Advise runs before the delegate is stored. A call that arrives in between finds
                 // a null delegate and is dropped. If Advise throws, the helper is never added to
                 // the list.
-                m_ConnectionPoint.Advise(sinkHelper, out dwCookieTmp);
-                sinkHelper.m_dwCookie = dwCookieTmp;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnLostConnectionDelegate = newDelegate;
                 // The helper joins the list only after it is connected and its cookie is stored.
                 // remove_ relies on that cookie being valid.
@@ -214,9 +212,7 @@ namespace CVClientControlLib
             {
                 if (m_ConnectionPoint == null) Init();
                 _ICVVideoEvents_SinkHelper sinkHelper = new _ICVVideoEvents_SinkHelper();
-                Int32 dwCookieTmp = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out dwCookieTmp);
-                sinkHelper.m_dwCookie = dwCookieTmp;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnFailedConnectionDelegate = newDelegate;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }; // end of lock
@@ -258,9 +254,7 @@ namespace CVClientControlLib
             {
                 if (m_ConnectionPoint == null) Init();
                 _ICVVideoEvents_SinkHelper sinkHelper = new _ICVVideoEvents_SinkHelper();
-                Int32 dwCookieTmp = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out dwCookieTmp);
-                sinkHelper.m_dwCookie = dwCookieTmp;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnConnectedDelegate = newDelegate;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }; // end of lock
@@ -301,9 +295,7 @@ namespace CVClientControlLib
             {
                 if (m_ConnectionPoint == null) Init();
                 _ICVVideoEvents_SinkHelper sinkHelper = new _ICVVideoEvents_SinkHelper();
-                Int32 dwCookieTmp = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out dwCookieTmp);
-                sinkHelper.m_dwCookie = dwCookieTmp;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnMouseDownDelegate = newDelegate;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }; // end of lock
@@ -344,9 +336,7 @@ namespace CVClientControlLib
             {
                 if (m_ConnectionPoint == null) Init();
                 _ICVVideoEvents_SinkHelper sinkHelper = new _ICVVideoEvents_SinkHelper();
-                Int32 dwCookieTmp = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out dwCookieTmp);
-                sinkHelper.m_dwCookie = dwCookieTmp;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnMouseUpDelegate = newDelegate;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }; // end of lock
@@ -388,9 +378,7 @@ namespace CVClientControlLib
             {
                 if (m_ConnectionPoint == null) Init();
                 _ICVVideoEvents_SinkHelper sinkHelper = new _ICVVideoEvents_SinkHelper();
-                Int32 dwCookieTmp = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out dwCookieTmp);
-                sinkHelper.m_dwCookie = dwCookieTmp;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnMouseMoveDelegate = newDelegate;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }; // end of lock
@@ -431,9 +419,7 @@ namespace CVClientControlLib
             {
                 if (m_ConnectionPoint == null) Init();
                 _ICVVideoEvents_SinkHelper sinkHelper = new _ICVVideoEvents_SinkHelper();
-                Int32 dwCookieTmp = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out dwCookieTmp);
-                sinkHelper.m_dwCookie = dwCookieTmp;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnMouseDblClkDelegate = newDelegate;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }; // end of lock
@@ -474,9 +460,7 @@ namespace CVClientControlLib
             {
                 if (m_ConnectionPoint == null) Init();
                 _ICVVideoEvents_SinkHelper sinkHelper = new _ICVVideoEvents_SinkHelper();
-                Int32 dwCookieTmp = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out dwCookieTmp);
-                sinkHelper.m_dwCookie = dwCookieTmp;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 sinkHelper.m_OnExportProgressDelegate = newDelegate;
                 m_aEventSinkHelpers.Add(sinkHelper);
             }; // end of lock
